@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// Pins to the bottom-right corner, inset 0.83 left and 0.7 up.
+/// </summary>
+public class ButtonCornerBottomRight : MonoBehaviour
+{
+    public Camera camera = new Camera();
+
+    void Start()
+    {
+        transform.position = camera.ViewportToWorldPoint(new Vector3(1, 0, camera.nearClipPlane));
+        transform.position = new Vector3(transform.position.x - 0.83f, transform.position.y + 0.7f, camera.nearClipPlane);
+
+    }
+
+    public static void ResizeGUI()
+    {
+        //Resize GUI on the X and Y axis for wide aspect ratios.
+        Vector2 ratio = new Vector2((float)Screen.width / 1280, (float)(Screen.height) / 800);
+        //Generate the matrix manually for greater flexibility.
+        GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(ratio.x, ratio.y, 1));
+    }
+}
