@@ -118,6 +118,7 @@ public class PilihanGandaPotrait : MonoBehaviour
         if(timer <= 0)
         {
             timer = 0;
+            timeIsUp();
         }
 
         // Whole seconds left. A timer of 12.7 gives 12.
@@ -195,6 +196,9 @@ public class PilihanGandaPotrait : MonoBehaviour
         {
             Admob.hideBanner();
             Admob.ShowInterstitial();
+            Scoreboard.scoreBenar = scoreBenar;
+            Scoreboard.scoreSalah = scoreSalah;
+            Scoreboard.totalSoal = scoreBenar + scoreSalah;
             Application.LoadLevel("game over");
             return;
         }
