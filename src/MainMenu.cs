@@ -196,10 +196,9 @@ public class MainMenu : MonoBehaviour
             // Only reached when nothing is under the pointer, so Escape works only then.
             if (Input.GetKeyDown(KeyCode.Escape))
             {
-                if (Application.loadedLevel.Equals("main menu"))
+                if (Application.loadedLevelName.Equals("main menu"))
                 {
-                    // hit has no collider in this branch, so reading its transform here throws.
-                    StartCoroutine(playSoundThenExit(hit.collider.gameObject.transform));
+                    StartCoroutine(playSoundThenExit(transform));
                 }
             }
         }
