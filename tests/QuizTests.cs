@@ -7,7 +7,10 @@ public class QuizTests : Play
     [Fact]
     public void SplashLoadsTheMenuAfterItsDelay()
     {
-        Do("wait 1.9");
+        Do("wait 0.1");
+        Assert.True(GameObject.Find("logo").transform.localScale.x > 1.05f);
+        Do("wait 1.8");
+        Assert.Equal(1f, GameObject.Find("logo").transform.localScale.x);
         Assert.Equal("splash", Application.loadedLevelName);
         Assert.NotEqual(0, GameObject.Find("spinner").transform.angle);
         Do("wait 0.2");
@@ -177,9 +180,10 @@ public class QuizTests : Play
         Do("wait 2.1", "tap button_indo", "wait 0.5");
         Do("tap button_mulai", "wait 0.5", "tap 1", "wait 0.5");
         AnswerRight();
+        AnswerRight();
         AnswerWrong();
         Do("wait 0.1");
-        Assert.Contains(GUI.labels, l => l.StartsWith("Jawaban Benar: 1 @"));
+        Assert.Contains(GUI.labels, l => l.StartsWith("Jawaban Benar: 2 @"));
         Assert.Contains(GUI.labels, l => l.StartsWith("Jawaban Salah: 1 @"));
     }
 
