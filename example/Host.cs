@@ -104,7 +104,7 @@ public static class Host
         return null;
     }
 
-    static bool OnScreen(GameObject g)
+    public static bool OnScreen(GameObject g)
     {
         Vector3 v = Camera.main.WorldToViewportPoint(g.transform.position);
         return v.x >= 0 && v.x <= 1 && v.y >= 0 && v.y <= 1;

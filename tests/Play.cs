@@ -60,7 +60,6 @@ public abstract class Play
 
     protected static bool OnScreen(string name)
     {
-        Vector3 v = Camera.main.WorldToViewportPoint(GameObject.Find(name).transform.position);
-        return v.x >= 0 && v.x <= 1 && v.y >= 0 && v.y <= 1;
+        return Host.OnScreen(GameObject.Find(name));
     }
 }
