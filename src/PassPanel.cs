@@ -62,6 +62,7 @@ public class PassPanel : MonoBehaviour
                 if (hit.collider.gameObject.name.Equals("close"))
                 {
                     passState = PassState.disappear;
+                    PilihanGandaPotrait.disableClick = false;
                 }
                 else if (hit.collider.gameObject.name.Equals("yes_pass"))
                 {

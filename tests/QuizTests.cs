@@ -118,6 +118,8 @@ public class QuizTests : Play
         Assert.True(GameObject.Find("jawab_A").GetComponent<BoxCollider2D>().enabled);
         Do("tap button_corner_exit", "wait 1", "tap close", "wait 1");
         Assert.False(OnScreen("yes_pass"));
+        Assert.False(PilihanGandaPotrait.disableClick);
+        Assert.True(GameObject.Find("jawab_A").GetComponent<BoxCollider2D>().enabled);
         Assert.Equal("game", Application.loadedLevelName);
     }
 
