@@ -127,6 +127,7 @@ public static class Host
             string line = "  " + g.name + " " + (Vector2)g.transform.position;
             if (g.transform.angle != 0) line += string.Format(CultureInfo.InvariantCulture, " rotated {0:0.#}", g.transform.angle);
             if (drawn) line += " \"" + text.text + "\" " + text.color + " size " + text.fontSize;
+            if (sprite != null && sprite.enabled && sprite.sprite != null) line += " sprite " + sprite.sprite.name;
             Console.WriteLine(line);
         }
         foreach (string label in GUI.labels.Distinct()) Console.WriteLine("  label: " + label);

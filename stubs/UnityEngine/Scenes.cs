@@ -38,9 +38,11 @@ namespace UnityEngine.SceneManagement
 
         /// <summary>
         /// Loads a scene at once: the old scene's objects and coroutines are gone, static fields stay.
+        /// A name that no scene has leaves the loaded scene as it is.
         /// </summary>
         public static void Open(string name)
         {
+            if (!Has(name)) return;
             objects = new List<GameObject>();
             routines.Clear();
             pending = null;
@@ -51,8 +53,17 @@ namespace UnityEngine.SceneManagement
 
         internal static void Request(string name)
         {
-            if (builders.ContainsKey(name)) pending = name;
-            else Debug.Log("Scene '" + name + "' couldn't be loaded because it has not been registered.");
+            if (Has(name)) pending = name;
+        }
+
+        /// <summary>
+        /// Whether a scene of that name is registered; otherwise says so, and the loaded scene stays.
+        /// </summary>
+        static bool Has(string name)
+        {
+            if (builders.ContainsKey(name)) return true;
+            Debug.Log("Scene '" + name + "' couldn't be loaded because it has not been registered.");
+            return false;
         }
 
         /// <summary>
