@@ -1,25 +1,12 @@
 using UnityEngine;
 
 /// <summary>
-/// Question bank for physics (Fisika): one set of ten SoalKuis, handed to every level of the
-/// daftarSemuaSoal list inherited from Soal.
+/// Question bank for physics (Fisika); DaftarSoalKuis hands its one set
+/// of ten to every level.
 /// </summary>
-public class DaftarSoalKuisFisika : Soal
+public class DaftarSoalKuisFisika : DaftarSoalKuis
 {
-    public SoalKuis[] level_1 = new SoalKuis[10];
-
-    public override void setSoal()
-    {
-        initiate_level_1();
-
-        for (int i = 0; i < daftarSemuaSoal.Length; i++)
-        {
-            daftarSemuaSoal[i] = new DaftarSoal();
-            daftarSemuaSoal[i].soal = level_1;
-        }
-    }
-
-    public void initiate_level_1()
+    public override void initiate_level_1()
     {
         int i = 0;
 
