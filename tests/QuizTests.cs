@@ -112,14 +112,13 @@ public class QuizTests : Play
     public void PassNoOrCloseReturnsToTheQuiz()
     {
         ToQuiz(1);
-        Do("tap button_corner_exit", "wait 1", "tap no_pass", "wait 1");
-        Assert.False(OnScreen("yes_pass"));
-        Assert.False(PilihanGandaPotrait.disableClick);
-        Assert.True(GameObject.Find("jawab_A").GetComponent<BoxCollider2D>().enabled);
-        Do("tap button_corner_exit", "wait 1", "tap close", "wait 1");
-        Assert.False(OnScreen("yes_pass"));
-        Assert.False(PilihanGandaPotrait.disableClick);
-        Assert.True(GameObject.Find("jawab_A").GetComponent<BoxCollider2D>().enabled);
+        foreach (string back in new[] { "no_pass", "close" })
+        {
+            Do("tap button_corner_exit", "wait 1", "tap " + back, "wait 1");
+            Assert.False(OnScreen("yes_pass"));
+            Assert.False(PilihanGandaPotrait.disableClick);
+            Assert.True(GameObject.Find("jawab_A").GetComponent<BoxCollider2D>().enabled);
+        }
         Assert.Equal("game", Application.loadedLevelName);
     }
 
