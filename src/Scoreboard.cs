@@ -30,7 +30,7 @@ public class Scoreboard : MonoBehaviour {
 		//Menentukan bintang yang akan dimunculkan
 
 		if (scoreSalah >= totalSoal) {
-			gotStar = 3;
+			gotStar = 1;
 		} else if (scoreSalah > totalSoal / 2) {
 			gotStar = 2;
 		} else {

@@ -200,5 +200,9 @@ public class QuizTests : Play
         Scoreboard.scoreSalah = 1;
         Do("scene game over", "wait 0.1");
         Assert.NotEqual(-200, GameObject.Find("star_3").transform.position.x);
+        Scoreboard.scoreSalah = 3;
+        Do("scene game over", "wait 0.1");
+        Assert.Equal(-200, GameObject.Find("star_2").transform.position.x);
+        Assert.NotEqual(-200, GameObject.Find("star_1").transform.position.x);
     }
 }
