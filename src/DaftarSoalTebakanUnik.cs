@@ -261,7 +261,7 @@ public class DaftarSoalTebakanUnik : Soal
 
         level_1[i] = new SoalKuis();
         level_1[i].isi_soal = "Bila kita berdiri menghadap utara, lalu hadap kiri, serong kanan, balik kanan, serong kiri, hadap kanan, maka sebelah kanan kita  adalah arah mata angin?";
-        level_1[i].jawaban = "A";
+        level_1[i].jawaban = "D";
         level_1[i].pilihanA = "Timur";
         level_1[i].pilihanB = "Tenggara";
         level_1[i].pilihanC = "Selatan";
@@ -450,7 +450,7 @@ public class DaftarSoalTebakanUnik : Soal
 
         level_3[i] = new SoalKuis();
         level_3[i].isi_soal = " Berapakah hasil dari 3,5 x 4055 x 9,2 + 594 x 96,2 x 82 x 61 x 8 x 0 x 5 x 9 x 5 x 5 x 3 =...?";
-        level_3[i].jawaban = "B";
+        level_3[i].jawaban = "D";
         level_3[i].pilihanA = "131665";
         level_3[i].pilihanB = "0";
         level_3[i].pilihanC = "967.2";
@@ -600,7 +600,7 @@ public class DaftarSoalTebakanUnik : Soal
 
         level_5[i] = new SoalKuis();
         level_5[i].isi_soal = "Sebuah koran seharusnya memiliki 60 halaman. Halaman 14 dan 21 ternyata hilang dari koran. berapa halaman lain yg hilang?";
-        level_5[i].jawaban = "C";
+        level_5[i].jawaban = "B";
         level_5[i].pilihanA = "10";
         level_5[i].pilihanB = "6";
         level_5[i].pilihanC = "8";

@@ -33,6 +33,15 @@ public class BankTests
         }
     }
 
+    [Theory]
+    [InlineData(0, 9, "D")]
+    [InlineData(2, 8, "D")]
+    [InlineData(4, 3, "B")]
+    public void TheRiddlesKeyTheirWorkedAnswer(int level, int question, string key)
+    {
+        Assert.Equal(key, new MySoal().createSoal("Tebaktebakan").daftarSemuaSoal[level].soal[question].jawaban);
+    }
+
     [Fact]
     public void AnUnknownKeyReusesTheLastBank()
     {
