@@ -105,7 +105,7 @@ public class AboutPanel : MonoBehaviour
 		gameObject.GetComponent<AudioSource> ().clip = clickSound;
 		gameObject.GetComponent<AudioSource> ().Play ();
 		yield return new WaitForSeconds (gameObject.GetComponent<AudioSource> ().clip.length);
-		Application.OpenURL ("mailto:feedback@studio.example?subject="+subject);
+		Application.OpenURL ("mailto:feedback@studio.example?subject="+System.Uri.EscapeDataString (subject));
 	}
 	/// <summary>
 	/// Scales the button up and back along a half sine wave. With scaleFactor 0.1 it peaks at 1.1

@@ -53,7 +53,7 @@ public class MenuTests : Play
         Assert.Contains("[open] https://www.facebook.com/melrovia.studio", Output);
         Assert.Contains("[open] https://play.google.com/store/apps/developer?id=MelroVia%20Studio", Output);
         Assert.Contains("[open] https://play.google.com/store/apps/details?id=com.melrovia.kuiscerdascermat", Output);
-        Assert.Contains("[open] mailto:feedback@studio.example?subject=Review Game Kuis Cerdas Cermat", Output);
+        Assert.Contains("[open] mailto:feedback@studio.example?subject=Review%20Game%20Kuis%20Cerdas%20Cermat", Output);
         Do("tap close_about_panel", "wait 1");
         Assert.False(OnScreen("ic_mail"));
     }
