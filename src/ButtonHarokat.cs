@@ -13,6 +13,7 @@ public class ButtonHarokat : MonoBehaviour {
     public string[] gameObjectName;
 
     private GameObject gameObjectTemp;
+    private GameObject[] gameObjectPage;
     private Vector3[] vectorTransformPosition;
 
     [HideInInspector] public string selected = "";
@@ -20,6 +21,12 @@ public class ButtonHarokat : MonoBehaviour {
     // Use this for initialization
     void Start ()
     {
+        // Found while every section is still active, since GameObject.Find cannot see inactive ones.
+        gameObjectPage = new GameObject[gameObjectName.Length];
+        for (int x = 0; x < gameObjectName.Length; x++)
+        {
+            gameObjectPage[x] = GameObject.Find(gameObjectName[x]);
+        }
         openPage(gameObjectName[0]);
     }
 	
@@ -41,10 +48,12 @@ public class ButtonHarokat : MonoBehaviour {
                      if (hit.collider.gameObject.name.Equals("button_fatkha"))
                      {
                         selected = gameObjectName[0];
+                        openPage(selected);
                      }
                      else if (hit.collider.gameObject.name.Equals("button_kasroh"))
                      {
                         selected = gameObjectName[1];
+                        openPage(selected);
                      }
 
                      Debug.Log(hit.collider.gameObject.name);
@@ -54,14 +63,14 @@ public class ButtonHarokat : MonoBehaviour {
     }
 
     /// <summary>
-    /// Activates only the object whose name matches and deactivates the rest. GameObject.Find
-    /// cannot see inactive objects, so this only works while all of them are still active.
+    /// Activates only the object whose name matches and deactivates the rest, through the objects
+    /// found at start.
     /// </summary>
     private void openPage(string name)
     {
         for(int x = 0; x < gameObjectName.Length; x++)
         {
-            gameObjectTemp = GameObject.Find(gameObjectName[x]);
+            gameObjectTemp = gameObjectPage[x];
 
             if (!gameObjectName[x].Equals(name))
             {

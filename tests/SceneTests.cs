@@ -92,8 +92,11 @@ public class SceneTests : Play
         Assert.Null(GameObject.Find("kasroh"));
         Do("tap button_kasroh");
         Assert.Equal("kasroh", GameObject.Find("harokat").GetComponent<ButtonHarokat>().selected);
+        Assert.NotNull(GameObject.Find("kasroh"));
+        Assert.Null(GameObject.Find("fatkha"));
         Do("tap button_fatkha");
         Assert.Equal("fatkha", GameObject.Find("harokat").GetComponent<ButtonHarokat>().selected);
+        Assert.NotNull(GameObject.Find("fatkha"));
     }
 
     [Fact]
