@@ -83,18 +83,18 @@ public class ButtonNextPrev : MonoBehaviour {
 
                     }
                 }
+            }
 
-                for (int i = 0; i < modes.Length; i++)
+            for (int i = 0; i < modes.Length; i++)
+            {
+                // Contains, not Equals, so any collider whose name includes the mode sprite's
+                // name counts.
+                if (hit.collider.gameObject.name.Contains(modes[i].mode.name))
                 {
-                    // Contains, not Equals, so any collider whose name includes the mode sprite's
-                    // name counts.
-                    if (hit.collider.gameObject.name.Contains(modes[i].mode.name))
+                    if (Input.GetMouseButtonUp(0) || Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Ended)
                     {
-                        if (Input.GetMouseButtonUp(0) || Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Ended)
-                        {
-                            currentPage = modes[i].page;
-                            StartCoroutine(playSoundThenOpenPage(currentPage));
-                        }
+                        currentPage = modes[i].page;
+                        StartCoroutine(playSoundThenOpenPage(currentPage));
                     }
                 }
             }

@@ -29,12 +29,12 @@ public class NextPrev : MonoBehaviour {
         OpenPage(intPages - 1);
       
         
-        // Hides next on the last page and previous on the first. With only one page, the first
-        // branch wins and previous stays visible.
+        // Hides next on the last page and previous on the first. With only one page, both are
+        // hidden.
         if (intPages == pageContent.Length)
         {
             spriteButtonNext.SetActive(false);
-            spriteButtonPrev.SetActive(true);
+            spriteButtonPrev.SetActive(intPages > 1);
         }
         else if (intPages == 1)
         {

@@ -34,6 +34,6 @@ public class TextSizeScreen : MonoBehaviour {
 	// Update is called once per frame
 	void Update ()
     {
-        text.text.Replace("\n", "");
+        text.text = text.text.Replace("\n", "");
     }
 }

@@ -45,6 +45,7 @@ public class pilihLevel : MonoBehaviour
                         // Levels start at 0: the button named "1" sets level 0. It is set before
                         // the scene load in the coroutine, so the new scene reads it.
                         PilihanGandaPotrait.level = int.Parse(hitInfo.collider.gameObject.name) - 1;
+                        break;
                     }
                 }
                 Debug.Log("level " + hitInfo.collider.gameObject.name);
