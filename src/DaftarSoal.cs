@@ -3,8 +3,8 @@ using UnityEngine;
 public abstract class DaftarSoal {
 
 	 /// <summary>
-	 /// Each subclass builds a Soal for the given language string.
+	 /// Each subclass builds a Soal for the given subject.
 	 /// </summary>
-	 public abstract Soal createSoal(string language);
+	 public abstract Soal createSoal(string mataPelajaran);
 	 private Soal selectedSoal = null;
 }

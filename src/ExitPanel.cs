@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class ExitPanel : MonoBehaviour
 {
-	GameObject gameobjectPass;
+	GameObject gameobjectExit;
 	public static ExitState exitState;
 
 	public enum ExitState{
@@ -26,7 +26,7 @@ public class ExitPanel : MonoBehaviour
 		RestartPanel.cash = "";
 		isWantToExit = false;
 		messages = "";
-		gameobjectPass = GameObject.Find ("exit_panel");
+		gameobjectExit = GameObject.Find ("exit_panel");
 		exitState = ExitState.disappear;
 		isActived = false;
 		showMessages = false;
@@ -47,8 +47,8 @@ public class ExitPanel : MonoBehaviour
 
 			// The message only shows once the panel has moved past y 2, so the text never draws
 			// over a moving panel.
-			if (gameobjectPass.transform.position.y >= 2f) {
-				gameobjectPass.transform.Translate (Vector3.down * (Time.deltaTime * 20), Space.World);
+			if (gameobjectExit.transform.position.y >= 2f) {
+				gameobjectExit.transform.Translate (Vector3.down * (Time.deltaTime * 20), Space.World);
 			}else{
 				showMessages = true;
 			}
@@ -57,8 +57,8 @@ public class ExitPanel : MonoBehaviour
 		} else {
 			showMessages = false;
 			setActiveMainButton (true);
-			if (gameobjectPass.transform.position.y <= 10.70f) {
-				gameobjectPass.transform.Translate (Vector3.up * (Time.deltaTime * 20), Space.World);
+			if (gameobjectExit.transform.position.y <= 10.70f) {
+				gameobjectExit.transform.Translate (Vector3.up * (Time.deltaTime * 20), Space.World);
 			}
 			isActived = true;
 		}

@@ -6,59 +6,59 @@ public class MySoal : DaftarSoal
 
     /// <summary>
     /// Maps a subject key to its question set, builds its questions and returns it. Keys must match
-    /// exactly, case included, and the parameter carries a subject name, not a language.
+    /// exactly, case included.
     /// </summary>
-    public override Soal createSoal(string language)
+    public override Soal createSoal(string mataPelajaran)
     {
-        if (language.Equals("Matematika"))
+        if (mataPelajaran.Equals("Matematika"))
         {
             selectedSoal = new DaftarSoalKuisMatematika();
         }
-        else if (language.Equals("Fisika"))
+        else if (mataPelajaran.Equals("Fisika"))
         {
             selectedSoal = new DaftarSoalKuisFisika();
         }
-        else if (language.Equals("Kimia"))
+        else if (mataPelajaran.Equals("Kimia"))
         {
             selectedSoal = new DaftarSoalKuisKimia();
         }
-        else if (language.Equals("Biologi"))
+        else if (mataPelajaran.Equals("Biologi"))
         {
             selectedSoal = new DaftarSoalKuisBiologi();
         }
-        else if (language.Equals("Sejarah"))
+        else if (mataPelajaran.Equals("Sejarah"))
         {
             selectedSoal = new DaftarSoalKuisSejarah();
         }
-        else if (language.Equals("Bahasa"))
+        else if (mataPelajaran.Equals("Bahasa"))
         {
             selectedSoal = new DaftarSoalKuisBahasa();
         }
-        else if (language.Equals("Teknologi"))
+        else if (mataPelajaran.Equals("Teknologi"))
         {
             selectedSoal = new DaftarSoalKuisTeknologi();
         }
-        else if (language.Equals("Tokoh"))
+        else if (mataPelajaran.Equals("Tokoh"))
         {
             selectedSoal = new DaftarSoalKuisTokoh();
         }
-        else if (language.Equals("Tekateki"))
+        else if (mataPelajaran.Equals("Tekateki"))
         {
             selectedSoal = new DaftarSoalKuisTekateki();
         }
-        else if (language.Equals("IPA"))
+        else if (mataPelajaran.Equals("IPA"))
         {
             selectedSoal = new DaftarSoalKuisIPA();
         }
-        else if (language.Equals("IPS"))
+        else if (mataPelajaran.Equals("IPS"))
         {
             selectedSoal = new DaftarSoalKuisIPS();
         }
-        else if (language.Equals("Logika"))
+        else if (mataPelajaran.Equals("Logika"))
         {
             selectedSoal = new DaftarSoalKuisLogika();
         }
-        else if (language.Equals("Tebaktebakan"))
+        else if (mataPelajaran.Equals("Tebaktebakan"))
         {
             selectedSoal = new DaftarSoalTebakanUnik();
         }

@@ -12,7 +12,7 @@ public class SettingPanel : MonoBehaviour {
 	public static float soundVolume = 1f;
 	public GameObject musicGameobject;
 	public GameObject soundGameobject;
-	GameObject gameobjectPass;
+	GameObject gameobjectSetting;
 
 	public static SettingState settingState;
 
@@ -29,7 +29,7 @@ public class SettingPanel : MonoBehaviour {
     void Start () {
 		musicGameobject.GetComponent<Slider> ().value = musicVolume;
 		soundGameobject.GetComponent<Slider> ().value = soundVolume;
-		gameobjectPass = GameObject.Find ("setting_panel");
+		gameobjectSetting = GameObject.Find ("setting_panel");
 		settingState = SettingState.disappear;
 		gameobjectMainButton = new GameObject[mainListButtonName.Length];
 		for (int i = 0; i < mainListButtonName.Length; ++i) {
@@ -44,8 +44,8 @@ public class SettingPanel : MonoBehaviour {
 		soundVolume = soundGameobject.GetComponent<Slider> ().value;
 
 		if (settingState == SettingState.appear) {
-			if (gameobjectPass.transform.position.y >= 2.30151f) {
-				gameobjectPass.transform.Translate (Vector3.down * (Time.deltaTime * 20), Space.World);
+			if (gameobjectSetting.transform.position.y >= 2.30151f) {
+				gameobjectSetting.transform.Translate (Vector3.down * (Time.deltaTime * 20), Space.World);
 				// The sliders are moved by the same step as the panel so they stay in place on it
 				// while it slides.
 				musicGameobject.GetComponent<Slider> ().transform.Translate (Vector3.down * (Time.deltaTime * 20), Space.World);
@@ -55,10 +55,10 @@ public class SettingPanel : MonoBehaviour {
         }
         else
         {
-            if (gameobjectPass.transform.position.y <= 8.79f)
+            if (gameobjectSetting.transform.position.y <= 8.79f)
             {
                 
-                gameobjectPass.transform.Translate(Vector3.up * (Time.deltaTime * 20), Space.World);
+                gameobjectSetting.transform.Translate(Vector3.up * (Time.deltaTime * 20), Space.World);
                 musicGameobject.GetComponent<Slider>().transform.Translate(Vector3.up * (Time.deltaTime * 20), Space.World);
                 soundGameobject.GetComponent<Slider>().transform.Translate(Vector3.up * (Time.deltaTime * 20), Space.World);
             }
