@@ -42,9 +42,7 @@ public class Admob : MonoBehaviour
 
     private static AdRequest createAdRequest()
     {
-        
-        AdRequest request = new AdRequest.Builder().Build();
-        return request;
+        return new AdRequest.Builder().Build();
     }
 
     public static void hideBanner()

@@ -86,9 +86,7 @@ public class LanguageSetting : MonoBehaviour
             AndroidJavaClass andLocale = new AndroidJavaClass("java.util.Locale");
             AndroidJavaObject andJavaLocale = andLocale.CallStatic<AndroidJavaObject>("getDefault");
 
-            string l = andJavaLocale.Call<string>("getLanguage");
-
-            return l;
+            return andJavaLocale.Call<string>("getLanguage");
         }
         catch (System.Exception e)
         {
@@ -103,9 +101,7 @@ public class LanguageSetting : MonoBehaviour
             AndroidJavaClass andLocale = new AndroidJavaClass("java.util.Locale");
             AndroidJavaObject andJavaLocale = andLocale.CallStatic<AndroidJavaObject>("getDefault");
 
-            string l = andJavaLocale.Call<string>("getISO3Language");
-
-            return l;
+            return andJavaLocale.Call<string>("getISO3Language");
         }
         catch (System.Exception)
         {

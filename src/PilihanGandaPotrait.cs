@@ -86,8 +86,7 @@ public class PilihanGandaPotrait : MonoBehaviour
         }
 
         // Sorting by a random key shuffles the order, so no question repeats within a round.
-        List<int> shuffled = indexSoal.OrderBy(x => random.Next()).ToList();
-        indexSoal = shuffled.ToArray();
+        indexSoal = indexSoal.OrderBy(x => random.Next()).ToArray();
 
         Debug.Log("index soal size: " + indexSoal.Count());
 

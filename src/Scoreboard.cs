@@ -106,9 +106,7 @@ public class Scoreboard : MonoBehaviour {
 	}
 
 	public static void DrawOutline(Rect position, string text, GUIStyle style, Color outColor, Color inColor) {
-		// GUIStyle is a class, so this shares the caller's object, and the caller's style ends
-		// with inColor.
-		GUIStyle backupStyle = style;
+		// GUIStyle is a class, so the caller's style ends with inColor.
 		style.normal.textColor = outColor;
 		// Four copies one pixel left, right, up and down form the outline, then the inner text is
 		// drawn on top.
@@ -124,7 +122,6 @@ public class Scoreboard : MonoBehaviour {
 		position.y--;
 		style.normal.textColor = inColor;
 		GUI.Label(position, text, style);
-		style = backupStyle;
 	}
 	IEnumerator playSoundThenSetDefault() {
 

@@ -21,8 +21,7 @@ public class ZoomBounce : MonoBehaviour {
 	void Update () {
 		
 		
-		Vector3 temp = gameObject.transform.localScale;
-		Debug.Log(temp.x.ToString());
+		Debug.Log(gameObject.transform.localScale.x.ToString());
 
 	}
 
